@@ -1,0 +1,2 @@
+DirectShowSource("%eventname%.avi")
+# %eventname% %EventName%
