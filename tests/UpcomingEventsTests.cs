@@ -49,9 +49,9 @@ namespace Tests
         public void WindowShowsRunningAndNextTalkPerHall()
         {
             DateTime now = AwayFromMidnight();
-            DateTime running = now.Date.AddHours(now.Hour).AddMinutes(now.Minute - 1);
-            DateTime later = running.AddMinutes(3);
             DateTime today = now.Date;
+            DateTime running = today.AddHours(now.Hour).AddMinutes(now.Minute - 1);
+            DateTime later = running.AddMinutes(3);
             string folder = Path.Combine(Path.GetTempPath(), "comingup-test");
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, "schedule.en.xml"), "<schedule><conference><title>Test</title></conference>"
