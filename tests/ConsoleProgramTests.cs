@@ -49,14 +49,14 @@ namespace Tests
         }
 
         [Fact]
-        public void CreateNewNamePrintsAnAtomicParsleyCommandPerListedFile()
+        public void CreateNewNamePrintsAnAtomicParsleyCommandPerListedFileOfAKnownEvent()
         {
             string[] lines = Run(typeof(CreateNewName.CongressEvent).Assembly, "talks.txt");
 
             Assert.Equal(2, lines.Length);
-            Assert.StartsWith("AtomicParsley 1521_hallo_welt.mp4 -a \"Anna Beispiel, Bernd \\\"Bär\\\" Muster\" --title \"Hallo, Welt: ein Überblick?\" --comment \"http://events.conference.example/2006/Fahrplan/events/1521.de.html\"", lines[0]);
+            Assert.StartsWith("AtomicParsley \"1521_hallo_welt.mp4\" -a \"Anna Beispiel, Bernd \\\"Bär\\\" Muster\" --title \"Hallo, Welt: ein Überblick?\" --comment \"http://events.conference.example/2006/Fahrplan/events/1521.de.html\"", lines[0]);
             Assert.EndsWith(" -o Z:\\Step_8_uploading\\23C3-1521-de-hello_world.m4v", lines[0]);
-            Assert.StartsWith("AtomicParsley 1432_tricks.mp4 -a \"Carol Example\" --title \"Tricks & \\\"Tips\\\" for a/b\\c 'x' <y> z.\" --comment \"http://events.conference.example/2006/Fahrplan/events/1432.en.html\"", lines[1]);
+            Assert.StartsWith("AtomicParsley \"1432_tricks.mp4\" -a \"Carol Example\" --title \"Tricks & \\\"Tips\\\" for a/b\\c 'x' <y> z.\" --comment \"http://events.conference.example/2006/Fahrplan/events/1432.en.html\"", lines[1]);
             Assert.EndsWith(" -o Z:\\Step_8_uploading\\23C3-1432-en-tricks.m4v", lines[1]);
         }
 

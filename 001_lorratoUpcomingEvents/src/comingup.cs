@@ -148,6 +148,7 @@ namespace _lorrato_UpcomingEvents
                         break;
                 }
             }
+            r.Close();
             // The thread starts only after the whole file has been parsed, so the lists are no
             // longer being filled while it reads them.
             render_thread = new Thread(new ThreadStart(UpdateThread));
@@ -587,7 +588,10 @@ namespace _lorrato_UpcomingEvents
 
                         SetSaal1UpcomingText(evt.Title);
                         SetSaal1RunningText("Pause");
-                        int percentage = 100-Convert.ToInt32(((double)(evt.StartTime.TimeOfDay.Ticks + evt.duration.Ticks - DateTime.Now.TimeOfDay.Ticks) / (double)evt.duration.Ticks) * 100);
+                        // The talk has not started, so more than its whole duration remains (an
+                        // infinite share for a zero duration). The share is capped at 100 and the
+                        // bar shows 0.
+                        int percentage = 100-Convert.ToInt32(Math.Min(((double)(evt.StartTime.TimeOfDay.Ticks + evt.duration.Ticks - DateTime.Now.TimeOfDay.Ticks) / (double)evt.duration.Ticks) * 100, 100));
                         SetSaal1ProgressBar(percentage);
                     }
                 }
@@ -624,7 +628,7 @@ namespace _lorrato_UpcomingEvents
 
                         SetSaal2UpcomingText(evt.Title);
                         SetSaal2RunningText("Pause");
-                        int percentage = 100 - Convert.ToInt32(((double)(evt.StartTime.TimeOfDay.Ticks + evt.duration.Ticks - DateTime.Now.TimeOfDay.Ticks) / (double)evt.duration.Ticks) * 100);
+                        int percentage = 100 - Convert.ToInt32(Math.Min(((double)(evt.StartTime.TimeOfDay.Ticks + evt.duration.Ticks - DateTime.Now.TimeOfDay.Ticks) / (double)evt.duration.Ticks) * 100, 100));
                         SetSaal2ProgressBar(percentage);
                     }
                 }	
@@ -661,7 +665,7 @@ namespace _lorrato_UpcomingEvents
 
                         SetSaal3UpcomingText(evt.Title);
                         SetSaal3RunningText("Pause");
-                        int percentage = 100 - Convert.ToInt32(((double)(evt.StartTime.TimeOfDay.Ticks + evt.duration.Ticks - DateTime.Now.TimeOfDay.Ticks) / (double)evt.duration.Ticks) * 100);
+                        int percentage = 100 - Convert.ToInt32(Math.Min(((double)(evt.StartTime.TimeOfDay.Ticks + evt.duration.Ticks - DateTime.Now.TimeOfDay.Ticks) / (double)evt.duration.Ticks) * 100, 100));
                         SetSaal3ProgressBar(percentage);
                     }
                 }
@@ -697,7 +701,7 @@ namespace _lorrato_UpcomingEvents
 
                         SetSaal4UpcomingText(evt.Title);
                         SetSaal4RunningText("Pause");
-                        int percentage = 100 - Convert.ToInt32(((double)(evt.StartTime.TimeOfDay.Ticks + evt.duration.Ticks - DateTime.Now.TimeOfDay.Ticks) / (double)evt.duration.Ticks) * 100);
+                        int percentage = 100 - Convert.ToInt32(Math.Min(((double)(evt.StartTime.TimeOfDay.Ticks + evt.duration.Ticks - DateTime.Now.TimeOfDay.Ticks) / (double)evt.duration.Ticks) * 100, 100));
                         SetSaal4ProgressBar(percentage);
                     }
                 }
@@ -711,7 +715,8 @@ namespace _lorrato_UpcomingEvents
         {
             // The render thread is a foreground thread by default. Without stopping it here, the
             // process would keep running after the window closes.
-            render_thread.Abort();
+            if (render_thread != null)
+                render_thread.Abort();
         }
 
 

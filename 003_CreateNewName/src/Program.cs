@@ -174,8 +174,8 @@ using (StreamReader sfile = File.OpenText(args[0]))
             {
 
                 // Language is compared case-insensitively and selects the "de" or "en" part of the
-                // output name and the talk page link.
-                if (temp.language.ToUpper() == "GERMAN")
+                // output name and the talk page link; an event without one gets "en".
+                if (temp.language != null && temp.language.ToUpper() == "GERMAN")
                 {
                     temp2 = "23C3-" + temp.Id + "-de-"+temp.tag+".m4v";
                     NewEvent = temp;
@@ -188,13 +188,16 @@ using (StreamReader sfile = File.OpenText(args[0]))
             }
         }
 
-        // temp2 is the output file name built above, e.g. "23C3-1234-en-tag.m4v".
-        if (NewEvent.language.ToUpper() == "GERMAN")
-            Console.WriteLine("AtomicParsley " + line + " -a \"" + Quoted(Speakers(NewEvent))
+        // temp2 is the output file name built above, e.g. "23C3-1234-en-tag.m4v". A line whose id
+        // matches no event has none, so no command is printed for it.
+        if (temp2 == "")
+            continue;
+        if (NewEvent.language != null && NewEvent.language.ToUpper() == "GERMAN")
+            Console.WriteLine("AtomicParsley \"" + Quoted(line) + "\" -a \"" + Quoted(Speakers(NewEvent))
                 + "\" --title \"" + Quoted(NewEvent.Title) + "\" --comment \"http://events.conference.example/2006/Fahrplan/events/" +
                  NewEvent.Id + ".de.html\" --copyright \"Licensed to the public under http://creativecommons.org/licenses/by-nc-nd/2.0/de/ verify at http://www.conference.example/2006/\" --album \"23rd Annual Example Conference\" -w \"Example Hacker Association\" -o Z:\\Step_8_uploading\\" + temp2);
         else
-            Console.WriteLine("AtomicParsley " + line + " -a \"" + Quoted(Speakers(NewEvent))
+            Console.WriteLine("AtomicParsley \"" + Quoted(line) + "\" -a \"" + Quoted(Speakers(NewEvent))
                 + "\" --title \"" + Quoted(NewEvent.Title) + "\" --comment \"http://events.conference.example/2006/Fahrplan/events/" +
                  NewEvent.Id + ".en.html\" --copyright \"Licensed to the public under http://creativecommons.org/licenses/by-nc-nd/2.0/de/ verify at http://www.conference.example/2006/\" --album \"23rd Annual Example Conference\" -w \"Example Hacker Association\" -o Z:\\Step_8_uploading\\" + temp2);
 
