@@ -56,7 +56,7 @@ namespace Tests
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, "schedule.en.xml"), "<schedule><conference><title>Test</title></conference>"
                 + Talk(101, running, "Saal 1", "Running talk") + Talk(102, running.AddMinutes(30), "Saal 1", "Next talk")
-                + Talk(201, later, "Saal 2", "Later talk").Replace("00:30", "half an hour")
+                + Talk(201, later, "Saal 2", "Later talk").Replace("<duration>00:30<", "<duration>half an hour<")
                 + Talk(today.AddDays(-1), 401, today.AddMinutes(30), "Saal 4", "Night talk")
                 + Talk(today.AddDays(-1), 402, today.AddHours(10), "Saal 4", "Morning talk") + "</schedule>");
             foreach (List<comingup.CongressEvent> hall in new[] { comingup.Saal1, comingup.Saal2, comingup.Saal3, comingup.Saal4 })
