@@ -1,5 +1,4 @@
 using System;
-using System.IO.Compression;
 using System.Xml;
 using System.Collections.Generic;
 
