@@ -146,7 +146,7 @@ while(reader.Read())
            // The flag is reset here so the shift applies only to the event that set it.
            if (fixday)
            {
-               Congress_Event.StartDate = Congress_Event.StartDate.AddDays(1.0);
+               Congress_Event.StartDate = Congress_Event.StartDate.AddDays(1);
                fixday = false;
            }
            Events.Add(Congress_Event);
@@ -160,46 +160,46 @@ using (StreamReader sfile = File.OpenText(args[0]))
     string line;
     while((line = sfile.ReadLine()) != null)
     {
-        string temp1, temp2;
+        string idText, newName;
         // The first four characters of each input line must be the numeric event id, e.g.
         // "1234_talk" gives 1234. Remove throws on a shorter line, and Convert throws if they are
         // not digits.
-        temp1 = line.Remove(4);
-        temp2 = "";
+        idText = line.Remove(4);
+        newName = "";
         CongressEvent NewEvent = new CongressEvent();
         // Every event is checked; if several share the id, the last match wins.
-        foreach (CongressEvent temp in Events)
+        foreach (CongressEvent ev in Events)
         {
-            if (Convert.ToInt32(temp1) == temp.Id)
+            if (Convert.ToInt32(idText) == ev.Id)
             {
 
                 // Language is compared case-insensitively and selects the "de" or "en" part of the
                 // output name and the talk page link; an event without one gets "en".
-                if (temp.language != null && temp.language.ToUpper() == "GERMAN")
+                if (ev.language != null && ev.language.ToUpper() == "GERMAN")
                 {
-                    temp2 = "23C3-" + temp.Id + "-de-"+temp.tag+".m4v";
-                    NewEvent = temp;
+                    newName = "23C3-" + ev.Id + "-de-"+ev.tag+".m4v";
+                    NewEvent = ev;
                 }
                 else
                 {
-                    temp2 = "23C3-" + temp.Id + "-en-" + temp.tag + ".m4v";
-                    NewEvent = temp;
+                    newName = "23C3-" + ev.Id + "-en-" + ev.tag + ".m4v";
+                    NewEvent = ev;
                 }
             }
         }
 
-        // temp2 is the output file name built above, e.g. "23C3-1234-en-tag.m4v". A line whose id
+        // The output file name is built above, e.g. "23C3-1234-en-tag.m4v". A line whose id
         // matches no event has none, so no command is printed for it.
-        if (temp2 == "")
+        if (newName == "")
             continue;
         if (NewEvent.language != null && NewEvent.language.ToUpper() == "GERMAN")
             Console.WriteLine("AtomicParsley \"" + Quoted(line) + "\" -a \"" + Quoted(Speakers(NewEvent))
                 + "\" --title \"" + Quoted(NewEvent.Title) + "\" --comment \"http://events.conference.example/2006/Fahrplan/events/" +
-                 NewEvent.Id + ".de.html\" --copyright \"Licensed to the public under http://creativecommons.org/licenses/by-nc-nd/2.0/de/ verify at http://www.conference.example/2006/\" --album \"23rd Annual Example Conference\" -w \"Example Hacker Association\" -o Z:\\Step_8_uploading\\" + temp2);
+                 NewEvent.Id + ".de.html\" --copyright \"Licensed to the public under http://creativecommons.org/licenses/by-nc-nd/2.0/de/ verify at http://www.conference.example/2006/\" --album \"23rd Annual Example Conference\" -w \"Example Hacker Association\" -o Z:\\Step_8_uploading\\" + newName);
         else
             Console.WriteLine("AtomicParsley \"" + Quoted(line) + "\" -a \"" + Quoted(Speakers(NewEvent))
                 + "\" --title \"" + Quoted(NewEvent.Title) + "\" --comment \"http://events.conference.example/2006/Fahrplan/events/" +
-                 NewEvent.Id + ".en.html\" --copyright \"Licensed to the public under http://creativecommons.org/licenses/by-nc-nd/2.0/de/ verify at http://www.conference.example/2006/\" --album \"23rd Annual Example Conference\" -w \"Example Hacker Association\" -o Z:\\Step_8_uploading\\" + temp2);
+                 NewEvent.Id + ".en.html\" --copyright \"Licensed to the public under http://creativecommons.org/licenses/by-nc-nd/2.0/de/ verify at http://www.conference.example/2006/\" --album \"23rd Annual Example Conference\" -w \"Example Hacker Association\" -o Z:\\Step_8_uploading\\" + newName);
 
     }
     sfile.Close();
