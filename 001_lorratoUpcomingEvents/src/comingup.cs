@@ -35,7 +35,7 @@ namespace _lorrato_UpcomingEvents
             // element has an object to write into.
             CongressEvent evt = new CongressEvent();
             DateTime currentDate=DateTime.Now;
-            bool b0000 = false;
+            bool startsAfterMidnight = false;
             bool conferenceFound=false;
             // This loop skips every node up to the first closing conference element. Parsing in
             // the next loop starts only after it, so nothing inside that element is read as
@@ -88,7 +88,7 @@ namespace _lorrato_UpcomingEvents
                                 // if the event starts at 0:00 this means that the event is extended into the next day.
                                 if (evt.StartTime.Hour == 0)
                                 {
-                                    b0000 = true;
+                                    startsAfterMidnight = true;
                                 }
                                 break;
                             case "duration":
@@ -130,10 +130,10 @@ namespace _lorrato_UpcomingEvents
                                 // give "11:00 #5 Talk". The time format follows the current
                                 // culture.
                                 evt.Title = evt.StartTime.ToShortTimeString() + " #" + evt.Id + " " + evt.Title;
-                                if (b0000)
+                                if (startsAfterMidnight)
                                 {
                                     evt.StartDate=evt.StartDate.AddDays(1);
-                                    b0000 = false;
+                                    startsAfterMidnight = false;
                                 }
                                 // Room names must match exactly. Events in any other room are
                                 // dropped.
